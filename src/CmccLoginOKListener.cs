@@ -1,0 +1,4 @@
+public interface CmccLoginOKListener
+{
+    void cmccBaseSdkLoginSuccessed(string name);
+}

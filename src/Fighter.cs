@@ -1,0 +1,21 @@
+using System;
+
+/**
+ * <code>Fighter</code>
+ */
+public class Fighter
+{
+    public int playerid;
+    public int playerlevel;
+	public String playername;
+
+    public Fighter()
+    {
+    }
+
+    public string tolog()
+    {
+        string buf = " ID: " + playerid + " 名字:" + playername + "  LV:" + playerlevel;
+        return buf;
+    }
+}

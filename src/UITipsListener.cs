@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public interface UITipsListener {
+	void doConfirm(int flag, object obj);
+	void doCancel();
+}

@@ -1,0 +1,25 @@
+using UnityEngine;
+using System.Collections.Generic;
+using System.Text;
+
+public class ZhenZhanPosition {
+	public List<Vector3> position;
+	public	ZhenZhanPosition() {}
+
+	public Vector3 getByID(int id){
+		foreach(Vector3 curItem in position){
+			if(curItem.x == id){
+				return curItem;
+			}
+		}
+		return Vector3.zero;
+	}
+
+	public string tolog(){
+		if(position == null){
+			return  " position NULL in  class WorldPoisionConfig";
+		}
+		StringBuilder sb = new StringBuilder();
+		return sb.ToString();
+	}
+}

@@ -1,0 +1,8 @@
+namespace fastJSON
+{
+	internal struct Getters
+	{
+		public string Name;
+		public Reflection.GenericGetter Getter;
+	}
+}
