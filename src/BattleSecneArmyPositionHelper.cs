@@ -1,6 +1,7 @@
 using UnityEngine;
 using System.Text;
 using System.IO;
+using System.Collections.Generic;
 public class BattleSecneArmyPositionHelper : MonoBehaviour {
 
 
@@ -13,7 +14,13 @@ public class BattleSecneArmyPositionHelper : MonoBehaviour {
 		}
 	}
 
+	//输出兵卒格子的坐标, 每行 "格子 坐标"
 	private void output() {
+		StringBuilder sb = new StringBuilder();
+		foreach (KeyValuePair<string, Vector3> item in new FightFormation().positions) {
+			sb.AppendLine(item.Key + " " + item.Value);
+		}
+		writer(sb);
 	}
 
 	private void writer(StringBuilder sb) {

@@ -92,6 +92,7 @@ public class FightConst
     private void init()
     {
         regActionCmds = new List<string>();
+        initActionCmds();
     }
 
     private void initActionCmds()

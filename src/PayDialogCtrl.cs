@@ -27,7 +27,7 @@ public class PayDialogCtrl : MonoBehaviour {
 
 	public void show(){
 		GameData.pageCurrent = 1;
-
+		setItemLabels ();
 
 		transform.localScale=new Vector3 (1,1,1);
 		Timer.timeState = Def.TimeState.PAUSE;

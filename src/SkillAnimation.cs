@@ -32,6 +32,7 @@ public class SkillAnimation
 		PositionX = formation.positions[""+position].x  ;
 		PositionY = formation.positions[""+position].y  ;
 
+		goSkill = new GameObject();
 		goSkill.AddComponent<MeshRenderer>();
 		goSkill.AddComponent<MeshFilter>();
 		goSkill.transform.localScale = new Vector3(20, 20, 1);

@@ -1,0 +1,9 @@
+public class Def
+{
+	//计时器状态
+	public enum TimeState
+	{
+		PLAY,
+		PAUSE
+	}
+}
