@@ -13,7 +13,7 @@ using UnityEngine.UI;
 
 public static class GameScene
 {
-	public static readonly List<GameObject> objects = new List<GameObject>();
+	private static readonly List<GameObject> objects = new List<GameObject>();
 
 	// Loads the game scene: its objects, then Awake and Start.
 	public static void Load()
