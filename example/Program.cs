@@ -174,13 +174,17 @@ public static class Program
 		{
 			Input.keyDown = Enum.Parse<KeyCode>(words[1]);
 		}
-		else if (GameObject.Find(words[0]) == null || words.Length < 2)
-		{
-			Console.Error.WriteLine("no such active object, or no method: " + line);
-		}
 		else
 		{
-			GameObject.Find(words[0]).SendMessage(words[1], words.Length > 2 ? words[2] : null);
+			GameObject target = GameObject.Find(words[0]);
+			if (target == null || words.Length < 2)
+			{
+				Console.Error.WriteLine("no such active object, or no method: " + line);
+			}
+			else
+			{
+				target.SendMessage(words[1], words.Length > 2 ? words[2] : null);
+			}
 		}
 	}
 }
