@@ -1,7 +1,8 @@
 // Stands in for the Unity player, which can't run here: it builds the game scene's objects as the
 // scene wires them, delivers Awake and Start, then takes one user action a line from standard input,
 // runs one frame after each and prints one line of what the screen shows.
-//   <object> <method> [argument]   sends that message to that object (a button's On Click, an SDK callback)
+//   <object> <method> [argument]   sends that message to that object (a button's On Click; not to cmccpay
+//                                  or cmccinit, whose SDK answers come from the SDK alone)
 //   gui <caption>                  clicks that OnGUI button
 //   key Escape                     presses the back key
 // It ends at the end of input or when the game quits. --android runs it as on an Android phone,
@@ -173,6 +174,11 @@ public static class Program
 		else if (words[0] == "key")
 		{
 			Input.keyDown = Enum.Parse<KeyCode>(words[1]);
+		}
+		else if (words[0] == "cmccpay" || words[0] == "cmccinit")
+		{
+			// These objects hear the SDK's answers, which come from the SDK alone, not from the player.
+			Console.Error.WriteLine("the SDK's answers come from the SDK, not from a line: " + line);
 		}
 		else
 		{

@@ -252,7 +252,7 @@ public class GeneralFZ
 				drawAttack_Offset_Y = Attack_Offset_Y;
 			}
 		}
-		Vector3 position = new Vector3(0, 0, 0 );
+		Vector3 position = new Vector3(startX + drawAttack_Offset_X, startY + drawAttack_Offset_Y, 0 );
 		goRole.transform.localPosition = position;
 	}
 

@@ -52,10 +52,10 @@ public class UIComTip : MonoBehaviour
 	public void doClickBtnOK(){
 
 		transform.localScale = Vector3.zero;
+		Timer.timeState = Def.TimeState.PLAY;
 		if (mListener != null) {
 			mListener.doConfirm(countFlag,null);
 		}
-		Timer.timeState = Def.TimeState.PLAY;
 		countFlag=0;  //清空标记
 		mListener = null;
 	}

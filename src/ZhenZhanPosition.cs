@@ -20,6 +20,9 @@ public class ZhenZhanPosition {
 			return  " position NULL in  class WorldPoisionConfig";
 		}
 		StringBuilder sb = new StringBuilder();
+		foreach(Vector3 curItem in position){
+			sb.Append(curItem + "\n");
+		}
 		return sb.ToString();
 	}
 }

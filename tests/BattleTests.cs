@@ -171,7 +171,7 @@ public class BattleTests
 		Assert.Equal(7, general.drawAttack_Offset_Y);
 		general.drawRoleOffset();
 		Assert.Equal(25, general.drawAttack_Offset_X);
-		Assert.Equal(Vector3.zero, general.goRole.transform.localPosition);
+		Assert.Equal(new Vector3(135, 77, 0), general.goRole.transform.localPosition);
 
 		general.isAttackOverMove = true;
 		general.isAttackOverStratMove = true;

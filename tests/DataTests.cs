@@ -78,14 +78,14 @@ public class DataTests
 	}
 
 	[Fact]
-	public void ZhenZhanPosition_FindsByID()
+	public void ZhenZhanPosition_FindsByIDAndLogsEachPosition()
 	{
 		ZhenZhanPosition positions = new ZhenZhanPosition();
 		Assert.Equal(" position NULL in  class WorldPoisionConfig", positions.tolog());
 		positions.position = new List<Vector3> { new Vector3(1, 10, 0), new Vector3(2, 20, 0) };
 		Assert.Equal(new Vector3(2, 20, 0), positions.getByID(2));
 		Assert.Equal(Vector3.zero, positions.getByID(3));
-		Assert.Equal(string.Empty, positions.tolog());
+		Assert.Equal("(1.0, 10.0, 0.0)\n(2.0, 20.0, 0.0)\n", positions.tolog());
 	}
 
 	[Fact]
@@ -139,7 +139,7 @@ public class DataTests
 	public void ConstUIText_About()
 	{
 		string about = ConstUIText.getAbout();
-		Assert.StartsWith("\n游戏名称:幻宝魔石    版本:V1.0\n发行商:\n开发商:\n", about);
-		Assert.EndsWith("\n为游戏[幻宝魔石]的软件著作权人.授权在中国大陆从事本游戏的商业运营.同时负责处理本游戏运营的相关客户服务及技术支持.", about);
+		Assert.StartsWith("\n游戏名称:" + GameData.APP_NAME + "    版本:V1.0\n发行商:\n开发商:\n", about);
+		Assert.EndsWith("\n为游戏[" + GameData.APP_NAME + "]的软件著作权人.授权在中国大陆从事本游戏的商业运营.同时负责处理本游戏运营的相关客户服务及技术支持.", about);
 	}
 }

@@ -154,6 +154,26 @@ public class SceneTests
 		Assert.Equal("10/3/5", Saved());
 	}
 
+	[Fact]
+	public void Example_TypedBillingAnswerChangesNothing()
+	{
+		TextReader input = Console.In;
+		TextWriter output = Console.Out;
+		Console.SetIn(new StringReader("cmccpay OnBillingResult 001|1\ncmccinit loginResult x|1\n"));
+		Console.SetOut(TextWriter.Null);
+		try
+		{
+			Program.Main(new string[0]);
+		}
+		finally
+		{
+			Console.SetIn(input);
+			Console.SetOut(output);
+		}
+		Assert.Equal("10/3/5", Saved());
+		Assert.StartsWith("items 10/3/5 | page 1 | shop hidden | tip hidden |", Screen());
+	}
+
 	[Theory]
 	[InlineData("003|1", "10/3/8", "djTips_1")]
 	[InlineData("010|1", "20/23/10", "djTips_1")]
@@ -197,7 +217,11 @@ public class SceneTests
 		}
 		Send("game", "doClickDj2");
 		Send("TipsUI", "doClickBtnOK");
-		Assert.Contains("| shop item1 item2 item3 | tip hidden |", Screen());
+		GameScene.Frame();
+		Assert.Equal("items 0/0/0 | page 1 | shop item1 item2 item3 | tip hidden | timer PAUSE 60s", Screen());
+		Send("shop", "btnCloseShop");
+		GameScene.Frame();
+		Assert.EndsWith("| shop hidden | tip hidden | timer PLAY 59s", Screen());
 		Assert.Equal("0/0/0", Saved());
 	}
 
