@@ -39,6 +39,9 @@ public class BtnControl : MonoBehaviour {
 			WebCamDevice[] devices = WebCamTexture.devices;
 			if(devices.Length > 0){
 				deviceName = devices[0].name;
+				if(webTex != null){
+					webTex.Stop();
+				}
 				webTex = new WebCamTexture(deviceName,10,10,10);
 				webTex.Play();
 			}

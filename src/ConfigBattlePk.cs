@@ -456,7 +456,7 @@ public class ConfigBattlePk{
 	public string getPkResultLightName(int winside,string winp){
 		string lightName = "win_00";
 		
-		float winpper = float.Parse(winp);
+		float winpper = float.Parse(winp, System.Globalization.CultureInfo.InvariantCulture);
 		
 		if(winside == 0){//draw
 			lightName = "win_00";

@@ -97,14 +97,14 @@ public class FightAction
         actionCmds.Add(actionCmd);
         FightActionCmd actionCmd1 = new FightActionCmd();
         actionCmd1.cmd = sas.readString();
-        actionCmd.skillName = actionCmd1.cmd;
+        actionCmd1.skillName = actionCmd1.cmd;
         actionCmds.Add(actionCmd1);
         while (!sas.eos())
         {
             FightActionCmd actionCmd2 = new FightActionCmd();
             actionCmd2.values.Add(sas.readString());
             actionCmd2.cmd = sas.readString();
-            actionCmd.skillName = actionCmd2.cmd;
+            actionCmd2.skillName = actionCmd2.cmd;
             actionCmd2.values.Add(sas.readString());
             actionCmds.Add(actionCmd2);
         }

@@ -429,7 +429,7 @@ namespace UnityEngine
 		public string name;
 	}
 
-	// A device stand-in with one camera, that Play starts.
+	// A device stand-in with one camera, that Play starts and Stop stops.
 	public class WebCamTexture : Texture
 	{
 		public string deviceName;
@@ -449,6 +449,12 @@ namespace UnityEngine
 		{
 			isPlaying = true;
 			Debug.Log("WebCamTexture " + deviceName + " plays");
+		}
+
+		public void Stop()
+		{
+			isPlaying = false;
+			Debug.Log("WebCamTexture " + deviceName + " stops");
 		}
 	}
 }

@@ -22,7 +22,8 @@ public class BattleTests
 		Assert.Equal("SK_GW", second.attackCmd);
 		Assert.Equal(new string[] { "FI_ZF", "SK_GW", "FI_SH", "FI_SQ" }, second.actionCmds.ConvertAll(item => item.cmd));
 		Assert.Equal(new List<string> { "3", "12" }, second.actionCmds[3].values);
-		Assert.Equal("FI_SQ", second.actionCmds[0].skillName);
+		Assert.Equal("SK_GW", second.actionCmds[0].skillName);
+		Assert.Equal("FI_SQ", second.actionCmds[3].skillName);
 	}
 
 	[Fact]
