@@ -35,10 +35,10 @@ public class ArmyInfoOfPower
 		return Data.tolog();
 	}
 
-	public Army getArmyByArmyID(int areaid){
+	public Army getArmyByArmyID(int armyid){
 		if(Data != null && Data.army != null){
 			foreach(Army item in Data.army){
-				if(item != null && item.armyid == areaid){
+				if(item != null && item.armyid == armyid){
 					return item;
 				}
 			}

@@ -25,13 +25,13 @@ public class BattleSecneArmyPositionHelper : MonoBehaviour {
 
 	private void writer(StringBuilder sb) {
 		
-		string wristbandPath = Application.dataPath + "/"  +  "w.txt";
+		string filePath = Application.dataPath + "/"  +  "w.txt";
 
 
-		StreamWriter writer = File.CreateText(wristbandPath);
+		StreamWriter writer = File.CreateText(filePath);
 		writer.WriteLine(sb);
 		writer.Close();
-		Debug.LogWarning("文件输出完毕：" + wristbandPath);
+		Debug.LogWarning("文件输出完毕：" + filePath);
 			
 	}
 }

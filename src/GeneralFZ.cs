@@ -142,7 +142,7 @@ public class GeneralFZ
 	/// <summary>
 	/// 播放人物的动画(非循环动画)
 	/// </summary>
-	public void payRoleAim(string str)
+	public void playRoleAnim(string str)
 	{
 	}
 

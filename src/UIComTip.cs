@@ -23,7 +23,7 @@ public class UIComTip : MonoBehaviour
 
 
 	private UITipsListener mListener;
-	private int countFlag;
+	private int tipFlag;
 	
 	
 	public void show(string msg){
@@ -33,7 +33,7 @@ public class UIComTip : MonoBehaviour
 
 		GameObject obj_=GameObject.Find("uimsg");
 		Image img = obj_.GetComponent<Image>() as Image;
-		img.sprite = Resources.Load ("djTips_" + countFlag, typeof(Sprite)) as Sprite;
+		img.sprite = Resources.Load ("djTips_" + tipFlag, typeof(Sprite)) as Sprite;
 		img = null;
 		obj_ = null;
 	}
@@ -45,7 +45,7 @@ public class UIComTip : MonoBehaviour
 			mListener.doCancel();
 		}
 		Timer.timeState = Def.TimeState.PLAY;
-		countFlag=0;  //清空标记
+		tipFlag=0;  //清空标记
 		mListener = null;
 	}
 	
@@ -54,20 +54,20 @@ public class UIComTip : MonoBehaviour
 		transform.localScale = Vector3.zero;
 		Timer.timeState = Def.TimeState.PLAY;
 		if (mListener != null) {
-			mListener.doConfirm(countFlag,null);
+			mListener.doConfirm(tipFlag,null);
 		}
-		countFlag=0;  //清空标记
+		tipFlag=0;  //清空标记
 		mListener = null;
 	}
 
-	public static void loadAnShowTipUI(string title,string msg,UITipsListener listener,int btnCount)
+	public static void loadAnShowTipUI(string title,string msg,UITipsListener listener,int tipFlag)
 	{
-		Debug.Log (btnCount+"    , "+msg);
+		Debug.Log (tipFlag+"    , "+msg);
 
 		GameObject obj=GameObject.Find("TipsUI");
 		UIComTip tip = obj.GetComponent<UIComTip> ();
 		tip.mListener = listener;
-		tip.countFlag = btnCount;
+		tip.tipFlag = tipFlag;
 		tip.show(msg);
 	}
 }
