@@ -41,17 +41,17 @@ public class CMCCPayAndroid : MonoBehaviour
 		if("3" == s[1]){
 			tips = "CANCELLED";
 			msg = "购买取消";
-			flag = 2;
+			flag = UIComTip.UI_BUYCANCELED;
 		}else if("1" == s[1]){
 			tips = "SUCCESS";
 			msg = "购买成功";
-			flag = 1;
+			flag = UIComTip.UI_BUYOK;
 
 			addDaoJuValue (s[0]);
 
 		}else if("2" == s[1]){
 			msg = "购买失败";
-			flag = 3;
+			flag = UIComTip.UI_BUYFAIL;
 			tips = "FAILED";
 		}
 	}

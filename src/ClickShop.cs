@@ -38,7 +38,7 @@ public class ClickShop : MonoBehaviour , UITipsListener{
 		if (GameData.dj2BoomNumber > 0) {
 			GameData.dj2BoomNumber--;
 			GameController gc = GameObject.FindObjectOfType<GameController> ();
-			gc.PBoom(UnityEngine.Random.Range(0,7),UnityEngine.Random.Range(0,9));
+			gc.PBoom(UnityEngine.Random.Range(0,GameController.COLUMNS),UnityEngine.Random.Range(0,GameController.ROWS));
 			gc.setDjLabel ();
 			gc=null;
 			PlayerPrefs.SetInt (GameData.KEY_2Boom, GameData.dj2BoomNumber);

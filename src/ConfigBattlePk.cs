@@ -76,8 +76,8 @@ public class ConfigBattlePk{
 	}
 	
 	public void initCameraLcd(){
-		this.lcdw = 800;
-		this.lcdh = 480;
+		this.lcdw = FightConst.SCREEN_WIDTH;
+		this.lcdh = FightConst.SCREEN_HEIGHT;
 		this.lcdScale = new Vector3(1,1,1);
 
 		Camera[] allCamera = Camera.allCameras;
@@ -87,7 +87,7 @@ public class ConfigBattlePk{
 				
 				this.lcdw = item.pixelWidth;
 				this.lcdh = item.pixelHeight;
-				this.lcdScale = new Vector3(lcdw/800,lcdh/480,1);
+				this.lcdScale = new Vector3(lcdw/FightConst.SCREEN_WIDTH,lcdh/FightConst.SCREEN_HEIGHT,1);
 				break;
 			}
 		}
