@@ -14,8 +14,7 @@ public class FightBattlereport
 
     public string tolog()
     {
-        string buf = "赢方:" + winside + " " + message + "\n 击方损失生命:" + attlost + "  守方损失生命:" + deflost + " \n胜率" + winp + "\n具体的战报:" + report;
-        return buf;
+        return "赢方:" + winside + " " + message + "\n 击方损失生命:" + attlost + "  守方损失生命:" + deflost + " \n胜率" + winp + "\n具体的战报:" + report;
     }
 
 }

@@ -42,8 +42,7 @@ public class FightModel
     {
         if (instance != null && instance.Data != null && instance.Data.goldAward != null && instance.Data.goldAward.Length > 0)
         {
-            string strRe = instance.Data.goldAward.Replace("九洲旗", "金币");
-            instance.Data.goldAward = strRe;
+            instance.Data.goldAward = instance.Data.goldAward.Replace("九洲旗", "金币");
         }
         FightModel.instance = instance;
     }

@@ -15,7 +15,6 @@ public class Fighter
 
     public string tolog()
     {
-        string buf = " ID: " + playerid + " 名字:" + playername + "  LV:" + playerlevel;
-        return buf;
+        return " ID: " + playerid + " 名字:" + playername + "  LV:" + playerlevel;
     }
 }

@@ -128,7 +128,6 @@ public class PayDialogCtrl : MonoBehaviour {
 		Debug.Log ("pageCurrent:"+GameData.pageCurrent+"   /   "+GameData.pageCount);
 
 		setPageLabel ();
-		int _length = paylistArray.Length;
 
 
 

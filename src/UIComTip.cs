@@ -32,7 +32,7 @@ public class UIComTip : MonoBehaviour
 		transform.localScale = new Vector3(0.8f,0.8f,0.8f);
 
 		GameObject obj_=GameObject.Find("uimsg");
-		Image img = obj_.GetComponent<Image>() as Image;
+		Image img = obj_.GetComponent<Image>();
 		img.sprite = Resources.Load ("djTips_" + tipFlag, typeof(Sprite)) as Sprite;
 		img = null;
 		obj_ = null;
