@@ -1,39 +1,19 @@
-/// <summary>
-/// Display text for every screen, grouped by the section comments below. Every member is const, so
-/// each value is copied into the calling code at compile time and cannot change at runtime.
-/// </summary>
 public class ConstUIText
 {
     //游戏中用到各种界面文字
     public const string str_appname = "幻宝魔石";
-    /// <summary>
-    /// These are the shared confirm and cancel captions. Several screens declare their own
-    /// constants with the same text, and editing one leaves the others unchanged.
-    /// </summary>
     public const string str_confirm = "确定";
     public const string str_cancel = "取消";
 	public const string str_pt = "adr";
-    /// <summary>
-    /// As a const bool, any branch that tests it is fixed at compile time, and the compiler may
-    /// warn that the other branch is unreachable.
-    /// </summary>
     public const bool CMCC_ENABLE = false;
     //注册界面 
     public const string str_login_1 ="账号";
     public const string str_login_2 ="密码";
     public const string str_login_3 ="请再次输入密码";
     public const string str_login_4 ="注册成功 现在进入游戏?";
-    /// <summary>
-    /// {0} is a format placeholder for the account name. Pass one argument to string.Format, and
-    /// write a literal brace as {{ or }} or formatting throws.
-    /// </summary>
     public const string str_login_5 ="您的设备已注册账号:{0},现在进入游戏?";
     public const string str_login_10 ="注册用户名不能为空,请输入用户名";
     public const string str_login_11 ="注册密码不能为空,请输入密码";
-    /// <summary>
-    /// Only the message lives here. Nothing in this class enforces the six-character minimum it
-    /// states.
-    /// </summary>
     public const string str_login_12 ="您输入的密码长度必须为6个或6个以上字符";
     public const string str_login_13 ="您二次输入的密码不一致,请检查您的密码输入是否有误";
     public const string str_login_14 = "随机生成";
@@ -59,10 +39,6 @@ public class ConstUIText
     public const string str_homeofficelabel7 = "威望:";
     public const string str_homeofficelabel8 = "银币:";
     public const string str_homeofficelabel9 = "粮草:";
-    /// <summary>
-    /// The labe20 to labe30 names continue the label numbering under a differently spelled prefix.
-    /// References must use the spelling as declared.
-    /// </summary>
     public const string str_homeofficelabe20 = "生命:";
     public const string str_homeofficelabe21 = "等级:";
     public const string str_homeofficelabe22 = "vip等级:";
@@ -218,10 +194,6 @@ public class ConstUIText
     public const string str_QiangHualabel1 = "全部";
     //委派
     public const string str_WeiPaiButton1 = "委派";
-    /// <summary>
-    /// Same text as str_confirm, but a separate constant, so changing either one does not change
-    /// the other.
-    /// </summary>
     public const string str_WeiPaiButton2 = "确定";
     public const string str_WeiPaiButton3 = "卖出";
     public const string str_WeiPailabel1 = "价格:";
@@ -261,10 +233,6 @@ public class ConstUIText
     public const string str_task_btn3 = "刷新任务";
     public const string str_task_btn4 = "本周完成最高星级数:";
     public const string str_task_btn5 = "今日完成任务数量:";
-    /// <summary>
-    /// The bracketed tag opens a styled span and [-] closes it. Keep the pair together when
-    /// editing. The leading spaces are part of the string.
-    /// </summary>
     public const string str_task_btn6 = "  [ff0000](星级越高获得戒指品质越高)[-]";
     public const string str_task_btn7 = "立刻完成";
 
@@ -275,17 +243,9 @@ public class ConstUIText
 
     public const string str_ZaJinDanlabel1 = "你今天剩余金蛋的个数:";
     public const string str_ZaJinDanlabel2 = "你当前的锤子数:";
-    /// <summary>
-    /// Each \n starts a new line. The rate of three eggs for one gold is only text; nothing here
-    /// ties it to what is actually charged.
-    /// </summary>
     public const string str_ZaJinDanlabel3 = "金蛋里可能有极品装备!\n 更多锤子可以在征战和征收中获得!\n 使用金币可以全部砸开,三个金蛋花费一金币";
     //天书
     public const string str_TianShulabel1 = "天书残卷列表:";
-    /// <summary>
-    /// The 15-gold and 15000-silver costs are written into the message itself. Nothing in this
-    /// class links them to the amounts actually charged.
-    /// </summary>
     public const string str_TianShulabel2 = "提示:金币鉴定和重新鉴定每次需要15金币,银币鉴定每次需要15000银币(银币随等级上涨):";
     public const string str_TianShulabel3 = "残页品质:";
     public const string str_TianShulabel4 = "残页星级:";
@@ -295,9 +255,6 @@ public class ConstUIText
     public const string str_TianShulabel8 = "任务进度:";
     //军团排名
     public const string str_JunTuanButton1 = "上一页";
-    /// <summary>
-    /// Same captions as str_CangKubutton1 and 2, declared separately.
-    /// </summary>
     public const string str_JunTuanButton2 = "下一页";
     public const string str_JunTuanButton3 = "GO";
     public const string str_JunTuanlabel1 = "排名:";
@@ -315,9 +272,6 @@ public class ConstUIText
 
     public const string str_JunTuanlabel104 = "申请加入";
     public const string str_JunTuanlabel105 = "取消申请";
-    /// <summary>
-    /// Same text as str_confirm and str_WeiPaiButton2, but a separate constant.
-    /// </summary>
     public const string str_JunTuanlabel106 = "确定";
     public const string str_JunTuanlabel107 = "申请加入联盟";
     public const string str_JunTuanlabel108 = "请输入验证信息";
@@ -326,14 +280,8 @@ public class ConstUIText
     public const string str_JunTuanButton4 = "建立联盟";
     public const string str_JunTuanlabel8 = "联盟名称:";
     public const string str_JunTuanlabel9 = "请输入联盟名称";
-    /// <summary>
-    /// The four-character limit is stated in text only; no check lives here.
-    /// </summary>
     public const string str_JunTuanlabel10 = "可以输入四个字:";
     public const string str_JunTuanlabel11 = "军旗设计:";
-    /// <summary>
-    /// The one-character limit is stated in text only.
-    /// </summary>
     public const string str_JunTuanlabel12 = "只能输入一个字:";
     public const string str_JunTuanlabel13 = "请输入军旗:";
     public const string str_JunTuanlabel14 = "联盟签名:";
@@ -360,10 +308,6 @@ public class ConstUIText
     public const string str_JTXinXilabel15 = "长老:";
     public const string str_JTXinXilabel16 = "官员:";
     public const string str_JTXinXilabel17 = "修改联盟名称";
-    /// <summary>
-    /// The bracketed tag wraps the cost, and [-] closes it. The 50-gold cost and the four-character
-    /// limit exist only as text here.
-    /// </summary>
     public const string str_JTXinXilabel18 = "说明:花费[0000ff]50金币[-] (四个字以内)";
     public const string str_JTXinXilabel19 = "修改军旗";
     public const string str_JTXinXilabel20 = "说明:只能输入一个字";
@@ -390,9 +334,6 @@ public class ConstUIText
     public const string str_JTKeJilabel8 = "默认捐赠";
     public const string str_JTKeJilabel10 = "增加";
     public const string str_JTKeJilabel11 = "减少";
-    /// <summary>
-    /// Same text as str_max, kept as its own constant.
-    /// </summary>
     public const string str_JTKeJilabel12 = "最大";
     public const string str_JTKeJilabel13 = "开始捐赠";
     public const string str_JTKeJilabel14 = "今日捐赠:";
@@ -442,10 +383,6 @@ public class ConstUIText
     public const string str_XiangZilabel6 = "铜箱子";
     public const string str_XiangZilabel7 = "银箱子";
     public const string str_XiangZilabel8 = "金箱子";
-    /// <summary>
-    /// The online-time thresholds in these three lines are display text only. Nothing in this class
-    /// tracks online time or grants chests.
-    /// </summary>
     public const string str_XiangZilabel9 = "每天在线累计5分总或30分钟均可获得铁箱子";
     public const string str_XiangZilabel10 = "每天在线累计1小时或2小时均可获得铜箱子";
     public const string str_XiangZilabel11 = "每天在线累计4小时或8小时均可获得银箱子";
@@ -463,18 +400,12 @@ public class ConstUIText
     //关于
     public static string getAbout()
     {
-        // Built on every call instead of as a const, because string.Empty and the local UM are not
-        // compile-time constants. Each call returns a newly built string.
         string UM = string.Empty;
-        // The text opens with \n, so its first line is blank, and every entry ends with its own
-        // line break.
         string about = "\n游戏名称:幻宝魔石    版本:V1.0\n";
         about += "发行商:" + UM + "\n";
         about += "开发商:" + UM + "\n";
         about += "客服电话:00000000000\n";
         about += "客服邮箱:service@support.example\n";
-        // UM is concatenated in four places in this sentence, so whatever it holds is repeated in
-        // each of them.
         about += UM + "为游戏[幻宝魔石]的软件著作权人." +
                    UM + "授权" + UM + "在中国大陆从事本游戏的商业运营." +
                    UM + "同时负责处理本游戏运营的相关客户服务及技术支持.";

@@ -1,6 +1,3 @@
-/// <summary>
-/// Const values are copied into callers at compile time; changing one needs those callers rebuilt.
-/// </summary>
 public class SceneConst
 {
     public const string SCENE_COVER = "s_login";  //封面游戏

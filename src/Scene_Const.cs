@@ -1,6 +1,3 @@
-/// <summary>
-/// Mutable static fields, not const: any assignment changes later reads.
-/// </summary>
 public class Scene_Const
 {
     public static string sLoading = "LoadingScene";
